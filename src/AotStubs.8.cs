@@ -14,7 +14,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// generic instantiations they exist to mention.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Each method covers one operator that a graph can call on one component or asset type.

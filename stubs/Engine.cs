@@ -54,9 +54,7 @@ namespace UnityEngine
         }
     }
 
-    /// <summary>
-    /// The 2D types that AotStubs.4.cs declares locals of. Each inherits the base object's operators.
-    /// </summary>
+    // The 2D types that AotStubs.4.cs declares locals of. Each inherits the base object's operators.
     public class AnchoredJoint2D : Object { }
     public class AreaEffector2D : Object { }
     public class BuoyancyEffector2D : Object { }

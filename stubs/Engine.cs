@@ -54,7 +54,8 @@ namespace UnityEngine
         }
     }
 
-    // The 2D types that AotStubs.4.cs declares locals of. Each inherits the base object's operators.
+    // The 2D types that AotStubs.Physics2D.cs declares locals of. Each inherits the base object's
+    // operators.
     public class AnchoredJoint2D : Object { }
     public class AreaEffector2D : Object { }
     public class BuoyancyEffector2D : Object { }
@@ -88,7 +89,7 @@ namespace UnityEngine.Scripting
 namespace UnityEngine.Events
 {
     /// <summary>
-    /// Stands here so that AotStubs.8.cs's using resolves.
+    /// Stands here so that AotStubs.UI.cs's using resolves.
     /// </summary>
     public class UnityEvent { }
 }
@@ -96,7 +97,7 @@ namespace UnityEngine.Events
 namespace UnityEngine.InputSystem.UI
 {
     /// <summary>
-    /// Stands here so that AotStubs.9.cs's using resolves.
+    /// Stands here so that AotStubs.EventSystems.cs's using resolves.
     /// </summary>
     public class InputSystemUIInputModule : UnityEngine.Object { }
 }
@@ -104,7 +105,7 @@ namespace UnityEngine.InputSystem.UI
 namespace TMPro
 {
     /// <summary>
-    /// Stands here so that AotStubs.6.cs's using resolves.
+    /// Stands here so that AotStubs.TMProAndTimeline.cs's using resolves.
     /// </summary>
     public class TMP_Text : UnityEngine.Object { }
 }

@@ -2,8 +2,7 @@ using System;
 using Unity.VisualScripting;
 using UnityEngine;
 using UnityEngine.Scripting;
-using UnityEngine.InputSystem.UI;
-#pragma warning disable 282
+
 namespace Unity.VisualScripting.Generated.Aot
 {
     public partial class AotStubs

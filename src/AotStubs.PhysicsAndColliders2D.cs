@@ -1,6 +1,5 @@
 using Unity.VisualScripting;
 using System;
-using System.Linq.Expressions;
 using UnityEngine;
 using UnityEngine.Scripting;
 

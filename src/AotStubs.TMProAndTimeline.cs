@@ -1,6 +1,5 @@
 using UnityEngine.Scripting;
 using Unity.VisualScripting;
-using TMPro;
 
 namespace Unity.VisualScripting.Generated.Aot
 {

@@ -1,9 +1,5 @@
-#pragma warning disable 169
 using Unity.VisualScripting;
-using Unity.VisualScripting.Generated;
-using Unity.VisualScripting.Generated.Aot;
 using UnityEngine;
-using UnityEngine.Events;
 using UnityEngine.Scripting;
 
 namespace Unity.VisualScripting.Generated.Aot
@@ -721,4 +717,3 @@ namespace Unity.VisualScripting.Generated.Aot
         }
     }
 }
-#pragma warning restore 169

@@ -85,27 +85,3 @@ namespace UnityEngine.Scripting
     /// </summary>
     public class PreserveAttribute : Attribute { }
 }
-
-namespace UnityEngine.Events
-{
-    /// <summary>
-    /// Stands here so that AotStubs.UI.cs's using resolves.
-    /// </summary>
-    public class UnityEvent { }
-}
-
-namespace UnityEngine.InputSystem.UI
-{
-    /// <summary>
-    /// Stands here so that AotStubs.EventSystems.cs's using resolves.
-    /// </summary>
-    public class InputSystemUIInputModule : UnityEngine.Object { }
-}
-
-namespace TMPro
-{
-    /// <summary>
-    /// Stands here so that AotStubs.TMProAndTimeline.cs's using resolves.
-    /// </summary>
-    public class TMP_Text : UnityEngine.Object { }
-}

@@ -19,7 +19,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Joint2D b = null;
 			bool ret1 = a == b;
 
-			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoke1.Invoke(null, a, b);
 			invoke1.Invoke(null);
 		}
@@ -34,7 +34,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Joint2D b = null;
 			bool ret1 = a != b;
 
-			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoke1.Invoke(null, a, b);
 			invoke1.Invoke(null);
 		}
@@ -49,7 +49,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.AnchoredJoint2D exists = null;
 			bool ret1 = exists;
 
-			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoke1.Invoke(null, exists);
 			invoke1.Invoke(null);
 		}
@@ -64,7 +64,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.AnchoredJoint2D b = null;
 			bool ret1 = a == b;
 
-			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoke1.Invoke(null, a, b);
 			invoke1.Invoke(null);
 		}
@@ -79,7 +79,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.AnchoredJoint2D b = null;
 			bool ret1 = a != b;
 
-			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoke1.Invoke(null, a, b);
 			invoke1.Invoke(null);
 		}
@@ -94,7 +94,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.SpringJoint2D exists = null;
 			bool ret1 = exists;
 
-			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoke1.Invoke(null, exists);
 			invoke1.Invoke(null);
 		}
@@ -109,7 +109,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.SpringJoint2D b = null;
 			bool ret1 = a == b;
 
-			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoke1.Invoke(null, a, b);
 			invoke1.Invoke(null);
 		}
@@ -124,7 +124,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.SpringJoint2D b = null;
 			bool ret1 = a != b;
 
-			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoke1.Invoke(null, a, b);
 			invoke1.Invoke(null);
 		}
@@ -139,7 +139,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.DistanceJoint2D exists = null;
 			bool ret1 = exists;
 
-			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoke1.Invoke(null, exists);
 			invoke1.Invoke(null);
 		}
@@ -154,7 +154,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.DistanceJoint2D b = null;
 			bool ret1 = a == b;
 
-			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoke1.Invoke(null, a, b);
 			invoke1.Invoke(null);
 		}
@@ -169,7 +169,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.DistanceJoint2D b = null;
 			bool ret1 = a != b;
 
-			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoke1.Invoke(null, a, b);
 			invoke1.Invoke(null);
 		}
@@ -184,7 +184,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.FrictionJoint2D exists = null;
 			bool ret1 = exists;
 
-			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoke1.Invoke(null, exists);
 			invoke1.Invoke(null);
 		}
@@ -199,7 +199,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.FrictionJoint2D b = null;
 			bool ret1 = a == b;
 
-			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoke1.Invoke(null, a, b);
 			invoke1.Invoke(null);
 		}
@@ -214,7 +214,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.FrictionJoint2D b = null;
 			bool ret1 = a != b;
 
-			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoke1.Invoke(null, a, b);
 			invoke1.Invoke(null);
 		}
@@ -229,7 +229,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.HingeJoint2D exists = null;
 			bool ret1 = exists;
 
-			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoke1.Invoke(null, exists);
 			invoke1.Invoke(null);
 		}
@@ -244,7 +244,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.HingeJoint2D b = null;
 			bool ret1 = a == b;
 
-			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoke1.Invoke(null, a, b);
 			invoke1.Invoke(null);
 		}
@@ -259,7 +259,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.HingeJoint2D b = null;
 			bool ret1 = a != b;
 
-			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoke1.Invoke(null, a, b);
 			invoke1.Invoke(null);
 		}
@@ -274,7 +274,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.RelativeJoint2D exists = null;
 			bool ret1 = exists;
 
-			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoke1.Invoke(null, exists);
 			invoke1.Invoke(null);
 		}
@@ -289,7 +289,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.RelativeJoint2D b = null;
 			bool ret1 = a == b;
 
-			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoke1.Invoke(null, a, b);
 			invoke1.Invoke(null);
 		}
@@ -304,7 +304,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.RelativeJoint2D b = null;
 			bool ret1 = a != b;
 
-			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoke1.Invoke(null, a, b);
 			invoke1.Invoke(null);
 		}
@@ -319,7 +319,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.SliderJoint2D exists = null;
 			bool ret1 = exists;
 
-			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoke1.Invoke(null, exists);
 			invoke1.Invoke(null);
 		}
@@ -334,7 +334,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.SliderJoint2D b = null;
 			bool ret1 = a == b;
 
-			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoke1.Invoke(null, a, b);
 			invoke1.Invoke(null);
 		}
@@ -349,7 +349,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.SliderJoint2D b = null;
 			bool ret1 = a != b;
 
-			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoke1.Invoke(null, a, b);
 			invoke1.Invoke(null);
 		}
@@ -364,7 +364,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.TargetJoint2D exists = null;
 			bool ret1 = exists;
 
-			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoke1.Invoke(null, exists);
 			invoke1.Invoke(null);
 		}
@@ -379,7 +379,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.TargetJoint2D b = null;
 			bool ret1 = a == b;
 
-			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoke1.Invoke(null, a, b);
 			invoke1.Invoke(null);
 		}
@@ -394,7 +394,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.TargetJoint2D b = null;
 			bool ret1 = a != b;
 
-			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoke1.Invoke(null, a, b);
 			invoke1.Invoke(null);
 		}
@@ -409,7 +409,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.FixedJoint2D exists = null;
 			bool ret1 = exists;
 
-			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoke1.Invoke(null, exists);
 			invoke1.Invoke(null);
 		}
@@ -424,7 +424,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.FixedJoint2D b = null;
 			bool ret1 = a == b;
 
-			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoke1.Invoke(null, a, b);
 			invoke1.Invoke(null);
 		}
@@ -439,7 +439,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.FixedJoint2D b = null;
 			bool ret1 = a != b;
 
-			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoke1.Invoke(null, a, b);
 			invoke1.Invoke(null);
 		}
@@ -454,7 +454,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.WheelJoint2D exists = null;
 			bool ret1 = exists;
 
-			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoke1.Invoke(null, exists);
 			invoke1.Invoke(null);
 		}
@@ -469,7 +469,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.WheelJoint2D b = null;
 			bool ret1 = a == b;
 
-			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoke1.Invoke(null, a, b);
 			invoke1.Invoke(null);
 		}
@@ -484,7 +484,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.WheelJoint2D b = null;
 			bool ret1 = a != b;
 
-			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoke1.Invoke(null, a, b);
 			invoke1.Invoke(null);
 		}
@@ -499,7 +499,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Effector2D exists = null;
 			bool ret1 = exists;
 
-			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoke1.Invoke(null, exists);
 			invoke1.Invoke(null);
 		}
@@ -514,7 +514,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Effector2D b = null;
 			bool ret1 = a == b;
 
-			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoke1.Invoke(null, a, b);
 			invoke1.Invoke(null);
 		}
@@ -529,7 +529,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Effector2D b = null;
 			bool ret1 = a != b;
 
-			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoke1.Invoke(null, a, b);
 			invoke1.Invoke(null);
 		}
@@ -544,7 +544,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.AreaEffector2D exists = null;
 			bool ret1 = exists;
 
-			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoke1.Invoke(null, exists);
 			invoke1.Invoke(null);
 		}
@@ -559,7 +559,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.AreaEffector2D b = null;
 			bool ret1 = a == b;
 
-			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoke1.Invoke(null, a, b);
 			invoke1.Invoke(null);
 		}
@@ -574,7 +574,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.AreaEffector2D b = null;
 			bool ret1 = a != b;
 
-			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoke1.Invoke(null, a, b);
 			invoke1.Invoke(null);
 		}
@@ -589,7 +589,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.BuoyancyEffector2D exists = null;
 			bool ret1 = exists;
 
-			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoke1.Invoke(null, exists);
 			invoke1.Invoke(null);
 		}
@@ -604,7 +604,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.BuoyancyEffector2D b = null;
 			bool ret1 = a == b;
 
-			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoke1.Invoke(null, a, b);
 			invoke1.Invoke(null);
 		}
@@ -619,7 +619,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.BuoyancyEffector2D b = null;
 			bool ret1 = a != b;
 
-			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoke1.Invoke(null, a, b);
 			invoke1.Invoke(null);
 		}
@@ -634,7 +634,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.PointEffector2D exists = null;
 			bool ret1 = exists;
 
-			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoke1.Invoke(null, exists);
 			invoke1.Invoke(null);
 		}
@@ -649,7 +649,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.PointEffector2D b = null;
 			bool ret1 = a == b;
 
-			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoke1.Invoke(null, a, b);
 			invoke1.Invoke(null);
 		}
@@ -664,7 +664,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.PointEffector2D b = null;
 			bool ret1 = a != b;
 
-			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoke1.Invoke(null, a, b);
 			invoke1.Invoke(null);
 		}
@@ -679,7 +679,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.PlatformEffector2D exists = null;
 			bool ret1 = exists;
 
-			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoke1.Invoke(null, exists);
 			invoke1.Invoke(null);
 		}
@@ -694,7 +694,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.PlatformEffector2D b = null;
 			bool ret1 = a == b;
 
-			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoke1.Invoke(null, a, b);
 			invoke1.Invoke(null);
 		}
@@ -709,7 +709,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.PlatformEffector2D b = null;
 			bool ret1 = a != b;
 
-			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoke1.Invoke(null, a, b);
 			invoke1.Invoke(null);
 		}
@@ -724,7 +724,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.SurfaceEffector2D exists = null;
 			bool ret1 = exists;
 
-			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoke1.Invoke(null, exists);
 			invoke1.Invoke(null);
 		}
@@ -739,7 +739,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.SurfaceEffector2D b = null;
 			bool ret1 = a == b;
 
-			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoke1.Invoke(null, a, b);
 			invoke1.Invoke(null);
 		}
@@ -754,7 +754,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.SurfaceEffector2D b = null;
 			bool ret1 = a != b;
 
-			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoke1.Invoke(null, a, b);
 			invoke1.Invoke(null);
 		}
@@ -769,7 +769,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.PhysicsUpdateBehaviour2D exists = null;
 			bool ret1 = exists;
 
-			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoke1.Invoke(null, exists);
 			invoke1.Invoke(null);
 		}
@@ -784,7 +784,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.PhysicsUpdateBehaviour2D b = null;
 			bool ret1 = a == b;
 
-			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoke1.Invoke(null, a, b);
 			invoke1.Invoke(null);
 		}
@@ -799,7 +799,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.PhysicsUpdateBehaviour2D b = null;
 			bool ret1 = a != b;
 
-			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoke1.Invoke(null, a, b);
 			invoke1.Invoke(null);
 		}
@@ -814,7 +814,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.ConstantForce2D exists = null;
 			bool ret1 = exists;
 
-			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoke1.Invoke(null, exists);
 			invoke1.Invoke(null);
 		}
@@ -829,7 +829,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.ConstantForce2D b = null;
 			bool ret1 = a == b;
 
-			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoke1.Invoke(null, a, b);
 			invoke1.Invoke(null);
 		}
@@ -844,7 +844,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.ConstantForce2D b = null;
 			bool ret1 = a != b;
 
-			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoke1.Invoke(null, a, b);
 			invoke1.Invoke(null);
 		}
@@ -859,7 +859,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.PhysicsMaterial2D exists = null;
 			bool ret1 = exists;
 
-			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var invoke1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoke1.Invoke(null, exists);
 			invoke1.Invoke(null);
 		}

@@ -63,10 +63,10 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void UnityEngine_Rendering_GraphicsSettings_op_Implicit()
     {
       UnityEngine.Object a0 = default(UnityEngine.Object);
-      // The cast binds UnityEngine.Object's implicit bool operator, the check that treats a
-      // destroyed engine object as false. Writing it as an explicit cast still resolves to that
-      // implicit operator, so this line is what keeps op_Implicit from being stripped.
-      bool r = (bool)a0;
+      // Assigning to bool binds UnityEngine.Object's implicit bool operator, the check that treats
+      // a destroyed engine object as false. This line is what keeps op_Implicit from being
+      // stripped.
+      bool r = a0;
       // A unary conversion needs an invoker with one operand type plus the bool result. This is a
       // different instantiation from the two-operand one used by the equality stubs, and it must
       // be preserved on its own.
@@ -109,7 +109,7 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void UnityEngine_Rendering_RenderPipelineAsset_op_Implicit()
     {
       UnityEngine.Object a0 = default(UnityEngine.Object);
-      bool r = (bool)a0;
+      bool r = a0;
       var m = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
       m.Invoke(null, a0);
       m.Invoke(null);
@@ -141,7 +141,7 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void UnityEngine_Rendering_RenderPipelineGlobalSettings_op_Implicit()
     {
       UnityEngine.Object a0 = default(UnityEngine.Object);
-      bool r = (bool)a0;
+      bool r = a0;
       var m = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
       m.Invoke(null, a0);
       m.Invoke(null);
@@ -173,7 +173,7 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void UnityEngine_Rendering_RayTracingShader_op_Implicit()
     {
       UnityEngine.Object a0 = default(UnityEngine.Object);
-      bool r = (bool)a0;
+      bool r = a0;
       var m = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
       m.Invoke(null, a0);
       m.Invoke(null);
@@ -209,7 +209,7 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void UnityEngine_Experimental_Rendering_GraphicsStateCollection_op_Implicit()
     {
       UnityEngine.Object a0 = default(UnityEngine.Object);
-      bool r = (bool)a0;
+      bool r = a0;
       var m = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
       m.Invoke(null, a0);
       m.Invoke(null);
@@ -241,7 +241,7 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void UnityEngine_U2D_Light2DBase_op_Implicit()
     {
       UnityEngine.Object a0 = default(UnityEngine.Object);
-      bool r = (bool)a0;
+      bool r = a0;
       var m = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
       m.Invoke(null, a0);
       m.Invoke(null);
@@ -273,7 +273,7 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void UnityEngine_U2D_SpriteAtlas_op_Implicit()
     {
       UnityEngine.Object a0 = default(UnityEngine.Object);
-      bool r = (bool)a0;
+      bool r = a0;
       var m = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
       m.Invoke(null, a0);
       m.Invoke(null);
@@ -305,7 +305,7 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void UnityEngine_Playables_PlayableDirector_op_Implicit()
     {
       UnityEngine.Object a0 = default(UnityEngine.Object);
-      bool r = (bool)a0;
+      bool r = a0;
       var m = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
       m.Invoke(null, a0);
       m.Invoke(null);
@@ -337,7 +337,7 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void UnityEngine_GUISkin_op_Implicit()
     {
       UnityEngine.Object a0 = default(UnityEngine.Object);
-      bool r = (bool)a0;
+      bool r = a0;
       var m = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
       m.Invoke(null, a0);
       m.Invoke(null);
@@ -373,7 +373,7 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void UnityEngine_ParticleSystem_op_Implicit()
     {
       UnityEngine.Object a0 = default(UnityEngine.Object);
-      bool r = (bool)a0;
+      bool r = a0;
       var m = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
       m.Invoke(null, a0);
       m.Invoke(null);
@@ -405,7 +405,7 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void UnityEngine_ParticleSystemRenderer_op_Implicit()
     {
       UnityEngine.Object a0 = default(UnityEngine.Object);
-      bool r = (bool)a0;
+      bool r = a0;
       var m = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
       m.Invoke(null, a0);
       m.Invoke(null);
@@ -437,7 +437,7 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void UnityEngine_ParticleSystemForceField_op_Implicit()
     {
       UnityEngine.Object a0 = default(UnityEngine.Object);
-      bool r = (bool)a0;
+      bool r = a0;
       var m = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
       m.Invoke(null, a0);
       m.Invoke(null);
@@ -469,7 +469,7 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void UnityEngine_ArticulationBody_op_Implicit()
     {
       UnityEngine.Object a0 = default(UnityEngine.Object);
-      bool r = (bool)a0;
+      bool r = a0;
       var m = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
       m.Invoke(null, a0);
       m.Invoke(null);
@@ -501,7 +501,7 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void UnityEngine_BoxCollider_op_Implicit()
     {
       UnityEngine.Object a0 = default(UnityEngine.Object);
-      bool r = (bool)a0;
+      bool r = a0;
       var m = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
       m.Invoke(null, a0);
       m.Invoke(null);
@@ -533,7 +533,7 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void UnityEngine_CapsuleCollider_op_Implicit()
     {
       UnityEngine.Object a0 = default(UnityEngine.Object);
-      bool r = (bool)a0;
+      bool r = a0;
       var m = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
       m.Invoke(null, a0);
       m.Invoke(null);
@@ -565,7 +565,7 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void UnityEngine_CharacterController_op_Implicit()
     {
       UnityEngine.Object a0 = default(UnityEngine.Object);
-      bool r = (bool)a0;
+      bool r = a0;
       var m = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
       m.Invoke(null, a0);
       m.Invoke(null);
@@ -597,7 +597,7 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void UnityEngine_CharacterJoint_op_Implicit()
     {
       UnityEngine.Object a0 = default(UnityEngine.Object);
-      bool r = (bool)a0;
+      bool r = a0;
       var m = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
       m.Invoke(null, a0);
       m.Invoke(null);
@@ -629,7 +629,7 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void UnityEngine_Collider_op_Implicit()
     {
       UnityEngine.Object a0 = default(UnityEngine.Object);
-      bool r = (bool)a0;
+      bool r = a0;
       var m = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
       m.Invoke(null, a0);
       m.Invoke(null);
@@ -665,7 +665,7 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void UnityEngine_ConfigurableJoint_op_Implicit()
     {
       UnityEngine.Object a0 = default(UnityEngine.Object);
-      bool r = (bool)a0;
+      bool r = a0;
       var m = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
       m.Invoke(null, a0);
       m.Invoke(null);

@@ -30,13 +30,13 @@ namespace Unity.VisualScripting.Generated.Aot
             // Changing any type argument would preserve a different instantiation from the one
             // this operator's signature calls for. The constructor argument is null; only the
             // closed type matters here.
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_StaticFunctionInvoker_AnonType = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             // This is the typed overload: a target followed by both operands. The target is null
             // because the operator is static and has no instance.
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null, arg0, arg1);
+            invoker.Invoke(null, arg0, arg1);
             // This overload takes only the target. Calling it means that entry point of the same
             // instantiation is also compiled, not just the typed one above.
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -56,12 +56,12 @@ namespace Unity.VisualScripting.Generated.Aot
             // UnityEngine.Object operand and the bool result. This is a different closed type from
             // the three-argument invoker in the comparison stubs, so it has to be spelled out
             // separately.
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> Unity_VisualScripting_StaticFunctionInvoker_AnonType = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             // The typed overload gets the null static target and the single operand.
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null, arg0);
+            invoker.Invoke(null, arg0);
             // As in the comparison stubs, the target-only overload of this instantiation is
             // referenced as well.
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -78,9 +78,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // This is the same closed instantiation as in the != stubs. IL2CPP emits code for a
             // closed generic type once. Repeating it adds no new instantiation, but each stub
             // stays complete, so removing any one stub leaves the others' references intact.
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_StaticFunctionInvoker_AnonType = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null, arg0, arg1);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null);
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -89,9 +89,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 != arg1;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_StaticFunctionInvoker_AnonType = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null, arg0, arg1);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null);
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -104,9 +104,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             _ = (bool)arg0;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> Unity_VisualScripting_StaticFunctionInvoker_AnonType = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null, arg0);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null);
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -115,9 +115,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 == arg1;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_StaticFunctionInvoker_AnonType = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null, arg0, arg1);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null);
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -126,9 +126,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 != arg1;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_StaticFunctionInvoker_AnonType = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null, arg0, arg1);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null);
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -139,9 +139,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             _ = (bool)arg0;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> Unity_VisualScripting_StaticFunctionInvoker_AnonType = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null, arg0);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null);
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -150,9 +150,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 == arg1;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_StaticFunctionInvoker_AnonType = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null, arg0, arg1);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null);
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -161,9 +161,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 != arg1;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_StaticFunctionInvoker_AnonType = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null, arg0, arg1);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null);
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -174,9 +174,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             _ = (bool)arg0;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> Unity_VisualScripting_StaticFunctionInvoker_AnonType = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null, arg0);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null);
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -185,9 +185,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 == arg1;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_StaticFunctionInvoker_AnonType = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null, arg0, arg1);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null);
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -196,9 +196,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 != arg1;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_StaticFunctionInvoker_AnonType = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null, arg0, arg1);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null);
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -210,9 +210,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             _ = (bool)arg0;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> Unity_VisualScripting_StaticFunctionInvoker_AnonType = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null, arg0);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null);
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -221,9 +221,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 == arg1;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_StaticFunctionInvoker_AnonType = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null, arg0, arg1);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null);
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -232,9 +232,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 != arg1;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_StaticFunctionInvoker_AnonType = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null, arg0, arg1);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null);
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -245,9 +245,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             _ = (bool)arg0;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> Unity_VisualScripting_StaticFunctionInvoker_AnonType = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null, arg0);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null);
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -256,9 +256,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 == arg1;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_StaticFunctionInvoker_AnonType = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null, arg0, arg1);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null);
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -267,9 +267,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 != arg1;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_StaticFunctionInvoker_AnonType = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null, arg0, arg1);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null);
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -280,9 +280,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             _ = (bool)arg0;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> Unity_VisualScripting_StaticFunctionInvoker_AnonType = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null, arg0);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null);
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -291,9 +291,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 == arg1;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_StaticFunctionInvoker_AnonType = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null, arg0, arg1);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null);
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -302,9 +302,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 != arg1;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_StaticFunctionInvoker_AnonType = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null, arg0, arg1);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null);
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -315,9 +315,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             _ = (bool)arg0;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> Unity_VisualScripting_StaticFunctionInvoker_AnonType = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null, arg0);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null);
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -326,9 +326,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 == arg1;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_StaticFunctionInvoker_AnonType = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null, arg0, arg1);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null);
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -337,9 +337,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 != arg1;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_StaticFunctionInvoker_AnonType = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null, arg0, arg1);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null);
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -350,9 +350,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             _ = (bool)arg0;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> Unity_VisualScripting_StaticFunctionInvoker_AnonType = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null, arg0);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null);
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -361,9 +361,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 == arg1;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_StaticFunctionInvoker_AnonType = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null, arg0, arg1);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null);
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -372,9 +372,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 != arg1;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_StaticFunctionInvoker_AnonType = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null, arg0, arg1);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null);
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -386,9 +386,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             _ = (bool)arg0;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> Unity_VisualScripting_StaticFunctionInvoker_AnonType = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null, arg0);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null);
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -397,9 +397,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 == arg1;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_StaticFunctionInvoker_AnonType = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null, arg0, arg1);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null);
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -408,9 +408,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 != arg1;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_StaticFunctionInvoker_AnonType = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null, arg0, arg1);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null);
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -424,9 +424,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             _ = (bool)arg0;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> Unity_VisualScripting_StaticFunctionInvoker_AnonType = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null, arg0);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null);
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -438,9 +438,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 == arg1;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_StaticFunctionInvoker_AnonType = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null, arg0, arg1);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null);
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -449,9 +449,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 != arg1;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_StaticFunctionInvoker_AnonType = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null, arg0, arg1);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null);
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -463,9 +463,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             _ = (bool)arg0;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> Unity_VisualScripting_StaticFunctionInvoker_AnonType = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null, arg0);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null);
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -474,9 +474,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 == arg1;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_StaticFunctionInvoker_AnonType = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null, arg0, arg1);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null);
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -485,9 +485,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 != arg1;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_StaticFunctionInvoker_AnonType = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null, arg0, arg1);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null);
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -500,9 +500,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             _ = (bool)arg0;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> Unity_VisualScripting_StaticFunctionInvoker_AnonType = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null, arg0);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null);
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -511,9 +511,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 == arg1;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_StaticFunctionInvoker_AnonType = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null, arg0, arg1);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null);
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -522,9 +522,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 != arg1;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_StaticFunctionInvoker_AnonType = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null, arg0, arg1);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null);
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -535,9 +535,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             _ = (bool)arg0;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> Unity_VisualScripting_StaticFunctionInvoker_AnonType = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null, arg0);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null);
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -546,9 +546,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 == arg1;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_StaticFunctionInvoker_AnonType = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null, arg0, arg1);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null);
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -557,9 +557,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 != arg1;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_StaticFunctionInvoker_AnonType = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null, arg0, arg1);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null);
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -570,9 +570,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             _ = (bool)arg0;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> Unity_VisualScripting_StaticFunctionInvoker_AnonType = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null, arg0);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null);
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -581,9 +581,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 == arg1;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_StaticFunctionInvoker_AnonType = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null, arg0, arg1);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null);
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -592,9 +592,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 != arg1;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_StaticFunctionInvoker_AnonType = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null, arg0, arg1);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null);
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -605,9 +605,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             _ = (bool)arg0;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> Unity_VisualScripting_StaticFunctionInvoker_AnonType = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null, arg0);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null);
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -616,9 +616,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 == arg1;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_StaticFunctionInvoker_AnonType = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null, arg0, arg1);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null);
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -627,9 +627,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 != arg1;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_StaticFunctionInvoker_AnonType = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null, arg0, arg1);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null);
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -640,9 +640,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             _ = (bool)arg0;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> Unity_VisualScripting_StaticFunctionInvoker_AnonType = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null, arg0);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null);
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -651,9 +651,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 == arg1;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_StaticFunctionInvoker_AnonType = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null, arg0, arg1);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null);
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -662,9 +662,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 != arg1;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_StaticFunctionInvoker_AnonType = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null, arg0, arg1);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null);
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -677,9 +677,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             _ = (bool)arg0;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> Unity_VisualScripting_StaticFunctionInvoker_AnonType = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null, arg0);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null);
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -688,9 +688,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 == arg1;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_StaticFunctionInvoker_AnonType = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null, arg0, arg1);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null);
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -699,9 +699,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 != arg1;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_StaticFunctionInvoker_AnonType = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null, arg0, arg1);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null);
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -713,9 +713,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             _ = (bool)arg0;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> Unity_VisualScripting_StaticFunctionInvoker_AnonType = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null, arg0);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null);
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -727,9 +727,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 == arg1;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_StaticFunctionInvoker_AnonType = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null, arg0, arg1);
-            Unity_VisualScripting_StaticFunctionInvoker_AnonType.Invoke(null);
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
     }
 }

@@ -23,7 +23,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // yields false for null and for a destroyed object, so with operand left at default
             // the result is false. The value is assigned so the compiler has to emit the operator
             // call instead of dropping a bare expression.
-            bool operandBoxed = operand;
+            bool operandAsBool = operand;
             // The invoker's type arguments match the operator's signature: one UnityEngine.Object
             // in and bool out. Constructing this closed generic type here lets the ahead-of-time
             // compiler see the exact instantiation that a graph node builds when it calls the
@@ -83,7 +83,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The PlayerInput stubs reference exactly the same operator and invoker types as the
             // InputSettings ones above. Only the method name differs.
             UnityEngine.Object operand = default;
-            bool operandBoxed = operand;
+            bool operandAsBool = operand;
             var operandInvoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             operandInvoker.Invoke(null, operand);
             operandInvoker.Invoke(null);
@@ -119,7 +119,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // Because default leaves every operand null, the body never touches a live object and
             // needs no scene, component or loaded asset to compile or run.
             UnityEngine.Object operand = default;
-            bool operandBoxed = operand;
+            bool operandAsBool = operand;
             var operandInvoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             operandInvoker.Invoke(null, operand);
             operandInvoker.Invoke(null);
@@ -155,7 +155,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The XR namespace in TrackedPoseDriver's full name is folded into the method name
             // with underscores, as every dot is in the other stub names.
             UnityEngine.Object operand = default;
-            bool operandBoxed = operand;
+            bool operandAsBool = operand;
             var operandInvoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             operandInvoker.Invoke(null, operand);
             operandInvoker.Invoke(null);
@@ -191,7 +191,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The truth test used for InputSystemUIInputModule is the one on UnityEngine.Object.
             // No operator declared by the module itself is involved.
             UnityEngine.Object operand = default;
-            bool operandBoxed = operand;
+            bool operandAsBool = operand;
             var operandInvoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             operandInvoker.Invoke(null, operand);
             operandInvoker.Invoke(null);
@@ -227,7 +227,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // Keep [Preserve] on every stub. Without it, stripping keeps a stub only if something
             // reachable calls it, and the operator and invoker references would go with it.
             UnityEngine.Object operand = default;
-            bool operandBoxed = operand;
+            bool operandAsBool = operand;
             var operandInvoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             operandInvoker.Invoke(null, operand);
             operandInvoker.Invoke(null);
@@ -263,7 +263,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // For preservation the order of these statements does not matter, since each one only
             // adds a reference. It matters only if the body is executed.
             UnityEngine.Object operand = default;
-            bool operandBoxed = operand;
+            bool operandAsBool = operand;
             var operandInvoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             operandInvoker.Invoke(null, operand);
             operandInvoker.Invoke(null);
@@ -296,10 +296,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_InputSystem_UI_VirtualMouseInput_op_Implicit()
         {
-            // For VirtualMouseInput, as elsewhere, operandBoxed is only assigned and never read.
+            // For VirtualMouseInput, as elsewhere, operandAsBool is only assigned and never read.
             // The assignment exists for the operator reference it creates.
             UnityEngine.Object operand = default;
-            bool operandBoxed = operand;
+            bool operandAsBool = operand;
             var operandInvoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             operandInvoker.Invoke(null, operand);
             operandInvoker.Invoke(null);
@@ -335,7 +335,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The three OnScreen sections, button, control and stick, each get their own stub set,
             // even though all three point at the same UnityEngine.Object operators.
             UnityEngine.Object operand = default;
-            bool operandBoxed = operand;
+            bool operandAsBool = operand;
             var operandInvoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             operandInvoker.Invoke(null, operand);
             operandInvoker.Invoke(null);
@@ -369,7 +369,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_InputSystem_OnScreen_OnScreenControl_op_Implicit()
         {
             UnityEngine.Object operand = default;
-            bool operandBoxed = operand;
+            bool operandAsBool = operand;
             var operandInvoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             operandInvoker.Invoke(null, operand);
             operandInvoker.Invoke(null);
@@ -405,7 +405,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // As with the other OnScreen types, the stick's truth test is false for the default
             // null operand.
             UnityEngine.Object operand = default;
-            bool operandBoxed = operand;
+            bool operandAsBool = operand;
             var operandInvoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             operandInvoker.Invoke(null, operand);
             operandInvoker.Invoke(null);
@@ -441,7 +441,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // TouchSimulation follows the same pattern. The EnhancedTouch part of its namespace
             // appears only in the method name.
             UnityEngine.Object operand = default;
-            bool operandBoxed = operand;
+            bool operandAsBool = operand;
             var operandInvoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             operandInvoker.Invoke(null, operand);
             operandInvoker.Invoke(null);
@@ -477,7 +477,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The TMPro stubs need no TMPro using directive, because only UnityEngine.Object and
             // the invoker types appear in the bodies.
             UnityEngine.Object operand = default;
-            bool operandBoxed = operand;
+            bool operandAsBool = operand;
             var operandInvoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             operandInvoker.Invoke(null, operand);
             operandInvoker.Invoke(null);
@@ -515,7 +515,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // TextMeshPro and TextMeshProUGUI get separate sections even though their stubs are
             // identical, because each section is keyed to one type name.
             UnityEngine.Object operand = default;
-            bool operandBoxed = operand;
+            bool operandAsBool = operand;
             var operandInvoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             operandInvoker.Invoke(null, operand);
             operandInvoker.Invoke(null);
@@ -551,7 +551,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The result here matches every other truth test stub: false for null or destroyed,
             // true for a live object.
             UnityEngine.Object operand = default;
-            bool operandBoxed = operand;
+            bool operandAsBool = operand;
             var operandInvoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             operandInvoker.Invoke(null, operand);
             operandInvoker.Invoke(null);
@@ -588,7 +588,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // components. The same UnityEngine.Object operators cover them, so no asset-specific
             // code appears.
             UnityEngine.Object operand = default;
-            bool operandBoxed = operand;
+            bool operandAsBool = operand;
             var operandInvoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             operandInvoker.Invoke(null, operand);
             operandInvoker.Invoke(null);
@@ -626,7 +626,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The ColorGradient truth test uses the same two-argument-type invoker as every other
             // truth test stub in this file.
             UnityEngine.Object operand = default;
-            bool operandBoxed = operand;
+            bool operandAsBool = operand;
             var operandInvoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             operandInvoker.Invoke(null, operand);
             operandInvoker.Invoke(null);
@@ -662,7 +662,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // Each operation in the TMP_Dropdown section, like in every other section, builds its
             // own invoker instance. No state is shared between stubs.
             UnityEngine.Object operand = default;
-            bool operandBoxed = operand;
+            bool operandAsBool = operand;
             var operandInvoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             operandInvoker.Invoke(null, operand);
             operandInvoker.Invoke(null);
@@ -696,7 +696,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_FontAsset_op_Implicit()
         {
             UnityEngine.Object operand = default;
-            bool operandBoxed = operand;
+            bool operandAsBool = operand;
             var operandInvoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             operandInvoker.Invoke(null, operand);
             operandInvoker.Invoke(null);

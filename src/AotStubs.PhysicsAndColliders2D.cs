@@ -63,14 +63,14 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_ConstantForce_op_Implicit()
         {
-            UnityEngine.Object target = null;
-            // The cast names the implicit conversion so that it is referenced. With target null,
+            UnityEngine.Object operand = null;
+            // The cast names the implicit conversion so that it is referenced. With operand null,
             // it yields false.
-            _ = (bool)target;
+            _ = (bool)operand;
             // The conversion takes one input and gives a bool, so this invoker has two type
             // arguments, while the equality stubs use three.
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, target);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
@@ -99,10 +99,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_FixedJoint_op_Implicit()
         {
-            UnityEngine.Object target = null;
-            _ = (bool)target;
+            UnityEngine.Object operand = null;
+            _ = (bool)operand;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, target);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
@@ -131,10 +131,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_HingeJoint_op_Implicit()
         {
-            UnityEngine.Object target = null;
-            _ = (bool)target;
+            UnityEngine.Object operand = null;
+            _ = (bool)operand;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, target);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
@@ -167,10 +167,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Joint_op_Implicit()
         {
-            UnityEngine.Object target = null;
-            _ = (bool)target;
+            UnityEngine.Object operand = null;
+            _ = (bool)operand;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, target);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
@@ -199,10 +199,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_MeshCollider_op_Implicit()
         {
-            UnityEngine.Object target = null;
-            _ = (bool)target;
+            UnityEngine.Object operand = null;
+            _ = (bool)operand;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, target);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
@@ -235,10 +235,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_PhysicsMaterial_op_Implicit()
         {
-            UnityEngine.Object target = null;
-            _ = (bool)target;
+            UnityEngine.Object operand = null;
+            _ = (bool)operand;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, target);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
@@ -267,10 +267,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Rigidbody_op_Implicit()
         {
-            UnityEngine.Object target = null;
-            _ = (bool)target;
+            UnityEngine.Object operand = null;
+            _ = (bool)operand;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, target);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
@@ -299,10 +299,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_SphereCollider_op_Implicit()
         {
-            UnityEngine.Object target = null;
-            _ = (bool)target;
+            UnityEngine.Object operand = null;
+            _ = (bool)operand;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, target);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
@@ -331,10 +331,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_SpringJoint_op_Implicit()
         {
-            UnityEngine.Object target = null;
-            _ = (bool)target;
+            UnityEngine.Object operand = null;
+            _ = (bool)operand;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, target);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
@@ -386,10 +386,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Rigidbody2D_op_Implicit()
         {
-            UnityEngine.Object target = null;
-            _ = (bool)target;
+            UnityEngine.Object operand = null;
+            _ = (bool)operand;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, target);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
@@ -418,10 +418,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Collider2D_op_Implicit()
         {
-            UnityEngine.Object target = null;
-            _ = (bool)target;
+            UnityEngine.Object operand = null;
+            _ = (bool)operand;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, target);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
@@ -450,10 +450,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_CustomCollider2D_op_Implicit()
         {
-            UnityEngine.Object target = null;
-            _ = (bool)target;
+            UnityEngine.Object operand = null;
+            _ = (bool)operand;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, target);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
@@ -482,10 +482,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_CircleCollider2D_op_Implicit()
         {
-            UnityEngine.Object target = null;
-            _ = (bool)target;
+            UnityEngine.Object operand = null;
+            _ = (bool)operand;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, target);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
@@ -514,10 +514,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_CapsuleCollider2D_op_Implicit()
         {
-            UnityEngine.Object target = null;
-            _ = (bool)target;
+            UnityEngine.Object operand = null;
+            _ = (bool)operand;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, target);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
@@ -546,10 +546,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_EdgeCollider2D_op_Implicit()
         {
-            UnityEngine.Object target = null;
-            _ = (bool)target;
+            UnityEngine.Object operand = null;
+            _ = (bool)operand;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, target);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
@@ -578,10 +578,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_BoxCollider2D_op_Implicit()
         {
-            UnityEngine.Object target = null;
-            _ = (bool)target;
+            UnityEngine.Object operand = null;
+            _ = (bool)operand;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, target);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
@@ -610,10 +610,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_PolygonCollider2D_op_Implicit()
         {
-            UnityEngine.Object target = null;
-            _ = (bool)target;
+            UnityEngine.Object operand = null;
+            _ = (bool)operand;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, target);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
@@ -642,10 +642,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_CompositeCollider2D_op_Implicit()
         {
-            UnityEngine.Object target = null;
-            _ = (bool)target;
+            UnityEngine.Object operand = null;
+            _ = (bool)operand;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, target);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
@@ -678,10 +678,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Joint2D_op_Implicit()
         {
-            UnityEngine.Object target = null;
-            _ = (bool)target;
+            UnityEngine.Object operand = null;
+            _ = (bool)operand;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, target);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
     }
